@@ -1,0 +1,18 @@
+internal static class SelectItemRenderers1
+{
+    public static void AddSelectItem1<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
+    {
+        builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
+        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
+        builder.CloseComponent();
+    }
+
+    public static void AddSelectItem2<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
+    {
+        builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
+        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
+        builder.CloseComponent();
+    }
+}
