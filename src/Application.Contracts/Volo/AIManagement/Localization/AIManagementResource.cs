@@ -1,0 +1,5 @@
+namespace Volo.AIManagement.Localization;
+
+public class AIManagementResource
+{
+}

@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Volo.AIManagement.Client.Blazor.MudBlazor;
+
+public class AIManagementClientBlazorMudBlazorModule : AbpModule
+{
+}
