@@ -60,7 +60,7 @@ namespace Volo.AIManagement.Blazor.MudBlazor
             });
             Configure<AbpLocalizationOptions>(options =>
             {
-                options.Resources.Get<AIManagementResource>().AddBaseTypes(new[]{typeof(AbpUiResource)});
+                options.Resources.Get<AIManagementResource>().AddBaseTypes(typeof(AbpUiResource));
             });
         }
     }
