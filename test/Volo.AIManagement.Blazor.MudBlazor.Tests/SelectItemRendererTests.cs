@@ -17,8 +17,7 @@ public class SelectItemRendererTests
         await using var context = new BunitContext();
         context.Services.AddApplication(typeof(AIManagementBlazorMudBlazorModule));
         context.JSInterop.Mode = JSRuntimeMode.Loose;
-        var methods = new[] { typeof(SelectItemRenderers1), typeof(SelectItemRenderers2), typeof(SelectItemRenderers3), typeof(SelectItemRenderers4) }
-            .SelectMany(type => type.GetMethods(BindingFlags.Public | BindingFlags.Static))
+        var methods = typeof(SelectItemRenderers).GetMethods(BindingFlags.Public | BindingFlags.Static)
             .Where(method => method.Name.StartsWith("AddSelectItem"))
             .ToList();
 

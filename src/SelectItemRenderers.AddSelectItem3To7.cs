@@ -1,4 +1,4 @@
-internal static class SelectItemRenderers2
+internal static partial class SelectItemRenderers
 {
     public static void AddSelectItem3<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
