@@ -3,7 +3,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem3<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -11,7 +11,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem4<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -19,7 +19,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem5<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -27,7 +27,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem6<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -35,7 +35,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem7<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }

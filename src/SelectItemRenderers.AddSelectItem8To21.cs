@@ -3,7 +3,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem8<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -11,7 +11,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem9<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -19,7 +19,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem10<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -27,7 +27,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem11<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -35,7 +35,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem12<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -43,7 +43,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem13<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -51,7 +51,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem14<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -59,7 +59,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem15<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -67,7 +67,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem16<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -75,7 +75,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem17<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -83,7 +83,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem18<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -91,7 +91,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem19<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -99,7 +99,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem20<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
@@ -107,7 +107,7 @@ internal static partial class SelectItemRenderers
     public static void AddSelectItem21<TValue>(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder, int sequence, int valueSequence, TValue value, int childContentSequence, global::Microsoft.AspNetCore.Components.RenderFragment childContent)
     {
         builder.OpenComponent<global::MudBlazor.MudSelectItem<TValue>>(sequence);
-        builder.AddComponentParameter(valueSequence, "Value", (object)value);
+        builder.AddComponentParameter(valueSequence, "Value", value);
         builder.AddComponentParameter(childContentSequence, "ChildContent", childContent);
         builder.CloseComponent();
     }
